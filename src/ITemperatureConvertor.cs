@@ -1,0 +1,7 @@
+namespace TemperatureConvertor
+{
+    public interface ITemperatureConvertor
+    {
+        double ConvertTo(double Value, TemperatureType TemperatureType);
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Windows.Forms;
+
+namespace TemperatureConvertor
+{
+    public partial class MainForm : Form
+    {
+        // The convertor of each scale, in the order of TemperatureType.
+        internal static readonly ITemperatureConvertor[] Convertors =
+        {
+            new Kelvin(), new Celsius(), new Fahrenheit(), new Rankine(),
+            new Delisle(), new Newton(), new Reaumur(), new Romer()
+        };
+
+        public MainForm()
+        {
+            InitializeComponent();
+            foreach (TemperatureType type in Enum.GetValues(typeof(TemperatureType)))
+            {
+                fromComboBox.Items.Add(type);
+                toComboBox.Items.Add(type);
+            }
+            fromComboBox.SelectedItem = TemperatureType.Celsius;
+            toComboBox.SelectedItem = TemperatureType.Fahrenheit;
+        }
+
+        private void convertButton_Click(object sender, EventArgs e)
+        {
+            double value;
+            if (!double.TryParse(valueTextBox.Text, out value))
+            {
+                resultLabel.Text = "";
+                MessageBox.Show("Please enter a number.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            ITemperatureConvertor convertor = Convertors[(int)fromComboBox.SelectedItem];
+            resultLabel.Text = convertor.ConvertTo(value, (TemperatureType)toComboBox.SelectedItem).ToString();
+        }
+    }
+}
