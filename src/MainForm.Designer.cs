@@ -11,6 +11,7 @@ namespace TemperatureConvertor
             this.toComboBox = new System.Windows.Forms.ComboBox();
             this.convertButton = new System.Windows.Forms.Button();
             this.resultLabel = new System.Windows.Forms.Label();
+            this.proxySettingsButton = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // valueTextBox
@@ -61,6 +62,14 @@ namespace TemperatureConvertor
             this.resultLabel.Location = new System.Drawing.Point(12, 45);
             this.resultLabel.Name = "resultLabel";
             // 
+            // proxySettingsButton
+            // 
+            this.proxySettingsButton.Location = new System.Drawing.Point(12, 75);
+            this.proxySettingsButton.Name = "proxySettingsButton";
+            this.proxySettingsButton.Size = new System.Drawing.Size(120, 23);
+            this.proxySettingsButton.Text = "Proxy settings...";
+            this.proxySettingsButton.Click += new System.EventHandler(this.proxySettingsButton_Click);
+            // 
             // MainForm
             // 
             this.AcceptButton = this.convertButton;
@@ -72,6 +81,7 @@ namespace TemperatureConvertor
             this.Controls.Add(this.toComboBox);
             this.Controls.Add(this.convertButton);
             this.Controls.Add(this.resultLabel);
+            this.Controls.Add(this.proxySettingsButton);
             this.Name = "MainForm";
             this.Text = "Temperature Convertor";
             this.ResumeLayout(false);
@@ -85,5 +95,6 @@ namespace TemperatureConvertor
         private System.Windows.Forms.ComboBox toComboBox;
         private System.Windows.Forms.Button convertButton;
         private System.Windows.Forms.Label resultLabel;
+        private System.Windows.Forms.Button proxySettingsButton;
     }
 }

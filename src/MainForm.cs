@@ -36,5 +36,11 @@ namespace TemperatureConvertor
             ITemperatureConvertor convertor = Convertors[(int)fromComboBox.SelectedItem];
             resultLabel.Text = convertor.ConvertTo(value, (TemperatureType)toComboBox.SelectedItem).ToString();
         }
+
+        private void proxySettingsButton_Click(object sender, EventArgs e)
+        {
+            using (ProxySettingsForm form = new ProxySettingsForm())
+                form.ShowDialog(this);
+        }
     }
 }
