@@ -12,6 +12,7 @@ namespace TemperatureConvertor
             this.convertButton = new System.Windows.Forms.Button();
             this.resultLabel = new System.Windows.Forms.Label();
             this.proxySettingsButton = new System.Windows.Forms.Button();
+            this.checkUpdatesButton = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // valueTextBox
@@ -70,6 +71,14 @@ namespace TemperatureConvertor
             this.proxySettingsButton.Text = "Proxy settings...";
             this.proxySettingsButton.Click += new System.EventHandler(this.proxySettingsButton_Click);
             // 
+            // checkUpdatesButton
+            // 
+            this.checkUpdatesButton.Location = new System.Drawing.Point(140, 75);
+            this.checkUpdatesButton.Name = "checkUpdatesButton";
+            this.checkUpdatesButton.Size = new System.Drawing.Size(120, 23);
+            this.checkUpdatesButton.Text = "Check for updates";
+            this.checkUpdatesButton.Click += new System.EventHandler(this.checkUpdatesButton_Click);
+            // 
             // MainForm
             // 
             this.AcceptButton = this.convertButton;
@@ -82,6 +91,7 @@ namespace TemperatureConvertor
             this.Controls.Add(this.convertButton);
             this.Controls.Add(this.resultLabel);
             this.Controls.Add(this.proxySettingsButton);
+            this.Controls.Add(this.checkUpdatesButton);
             this.Name = "MainForm";
             this.Text = "Temperature Convertor";
             this.ResumeLayout(false);
@@ -96,5 +106,6 @@ namespace TemperatureConvertor
         private System.Windows.Forms.Button convertButton;
         private System.Windows.Forms.Label resultLabel;
         private System.Windows.Forms.Button proxySettingsButton;
+        private System.Windows.Forms.Button checkUpdatesButton;
     }
 }

@@ -1,4 +1,6 @@
 using System;
+using System.Configuration;
+using System.Net;
 using System.Windows.Forms;
 
 namespace TemperatureConvertor
@@ -41,6 +43,28 @@ namespace TemperatureConvertor
         {
             using (ProxySettingsForm form = new ProxySettingsForm())
                 form.ShowDialog(this);
+        }
+
+        private void checkUpdatesButton_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                WebProxy proxy = Factory.ProxySettings.UseProxy ? Factory.GetProxy() : null;
+                VersionCheck.ServerInfo info = VersionCheck.GetServerResponse(
+                    ConfigurationManager.AppSettings["UpdateServerUrl"], Application.ProductName, proxy);
+                if (new Version(info.ServerVersion) > new Version(Application.ProductVersion))
+                {
+                    if (MessageBox.Show("Version " + info.ServerVersion + " is available. Open the update page?",
+                        "Check for updates", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                        VersionCheck.ShowWebPage(info.ServerUpdateUrl);
+                }
+                else
+                    MessageBox.Show("The program is up to date.", "Check for updates");
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
     }
 }
