@@ -1,12 +1,14 @@
 using System;
+using System.Security.Cryptography;
+using System.Text;
 using Microsoft.Win32;
 using System.Windows.Forms;
 
 namespace TemperatureConvertor
 {
     /// <summary>
-    /// Proxy settings kept in the per-user application registry key. The password is stored as
-    /// given.
+    /// Proxy settings kept in the per-user application registry key. The password is stored
+    /// encrypted for the current user.
     /// </summary>
     public class ProxySettings : ISettings
     {
@@ -71,7 +73,7 @@ namespace TemperatureConvertor
             // Stored as an integer value, which LoadSettings reads back with a direct int cast.
             Application.UserAppDataRegistry.SetValue("ProxyPort", proxyPort);
             Application.UserAppDataRegistry.SetValue("UserName", userName);
-            Application.UserAppDataRegistry.SetValue("Password", password);
+            Application.UserAppDataRegistry.SetValue("Password", ProtectedData.Protect(Encoding.UTF8.GetBytes(password), null, DataProtectionScope.CurrentUser));
             Application.UserAppDataRegistry.SetValue("Domain", domain);
             // Booleans are written as their string form, so LoadSettings uses Convert.ToBoolean
             // instead of a cast.
@@ -99,7 +101,9 @@ namespace TemperatureConvertor
             // here.
             proxyPort = (int)Application.UserAppDataRegistry.GetValue("ProxyPort", 0);
             userName = (string)Application.UserAppDataRegistry.GetValue("UserName", "");
-            password = (string)Application.UserAppDataRegistry.GetValue("Password", "");
+            // A password saved before it was encrypted is still a plain string.
+            object storedPassword = Application.UserAppDataRegistry.GetValue("Password", "");
+            password = storedPassword is byte[] ? Encoding.UTF8.GetString(ProtectedData.Unprotect((byte[])storedPassword, null, DataProtectionScope.CurrentUser)) : (string)storedPassword;
             domain = (string)Application.UserAppDataRegistry.GetValue("Domain", "");
             useProxy = Convert.ToBoolean(Application.UserAppDataRegistry.GetValue("UseProxy", false));
             rememberSettings = Convert.ToBoolean(Application.UserAppDataRegistry.GetValue("RememberSettings", false));

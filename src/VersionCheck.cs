@@ -41,14 +41,13 @@ namespace TemperatureConvertor
 
             try
             {
-                newstream = request.GetRequestStream();
-                newstream.Write(data, 0, data.Length);
-                newstream.Close();
+                using (newstream = request.GetRequestStream())
+                    newstream.Write(data, 0, data.Length);
 
                 //Get Response.
-                response = request.GetResponse();
-                reader = new StreamReader(response.GetResponseStream());
-                result = reader.ReadToEnd();
+                using (response = request.GetResponse())
+                using (reader = new StreamReader(response.GetResponseStream()))
+                    result = reader.ReadToEnd();
                 serverinfo = result.Split(';');
                 si = new ServerInfo();
                 si.ServerVersion = serverinfo[0];

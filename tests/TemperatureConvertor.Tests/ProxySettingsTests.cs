@@ -23,6 +23,7 @@ namespace TemperatureConvertor.Tests
                 ((Button)form.Controls["okButton"]).PerformClick();
             }
 
+            Assert.NotEqual("secret", Application.UserAppDataRegistry.GetValue("Password"));
             ProxySettings saved = new ProxySettings();
             Assert.True(saved.LoadSettings());
             Assert.Equal("proxy.test", saved.ProxyServer);
