@@ -30,7 +30,7 @@ namespace TemperatureConvertor
             request.Method = "POST";
             request.ContentType = "application/x-www-form-urlencoded";
             request.ContentLength = data.Length;
-            request.Proxy = webproxy != null ? webproxy : null;
+            request.Proxy = webproxy;
             
             Stream newstream;
             WebResponse response;
@@ -68,7 +68,7 @@ namespace TemperatureConvertor
 
             try
             {
-                Process p = Process.Start(urlstring); 
+                Process.Start(urlstring);
             }
             catch (Win32Exception ex)
             {
